@@ -29,9 +29,8 @@ namespace TruePeopleSearch_Data_Scraper_v._3._0
 
             g.InitializeDatabase();
 
-            bool loadBool = g.load();
             // A false load result ends Main here, so Form1 never opens.
-            if (!loadBool) { return; }
+            if (!g.load()) { return; }
 
             // Close splash screen if it's still open
             if (SplashScreenManager.Default?.IsSplashFormVisible == true)
